@@ -1,0 +1,34 @@
+using UnityEngine;
+
+public partial class rehelp : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+		hell.texture=null;
+		PlayerPrefs.SetInt("h",0);
+		
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		foreach (Touch touch in Input.touches) {
+		
+		
+		bool hel = help.HitTest( touch.position );
+		bool re = this.re.HitTest( touch.position );
+			if (touch.phase == TouchPhase.Began) {
+				if(re){
+					guiTexture.texture=m;
+				}
+				if(hel&& he){
+					if(hell.texture==helt){
+					hell.texture=null;
+					}else{
+					hell.texture=helt;
+				}
+				}
+								
+							}
+						}
+	}
+}
