@@ -1,6 +1,9 @@
 using UnityEngine;
 
 public partial class rehelp : MonoBehaviour {
+	public GUITexture hell, help, re;
+	public Texture m, helt;
+	public bool he;
 
 	// Use this for initialization
 	void Start () {
