@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class rehelp : MonoBehaviour {
+public class rehelp : MonoBehaviour {
 	public GUITexture hell, help, re;
 	public Texture m, helt;
 	public bool he;
